@@ -14,5 +14,6 @@ public class MemoryAreaTests
     Assert.Contains(type.CustomAttributes, a => a.AttributeType == typeof(Eclr.NativeAttribute));
     var area = Assert.Single(type.CustomAttributes, a => a.AttributeType == segment);
     Assert.Equal(new object[] { offset, 512 }, area.ConstructorArguments.Select(a => a.Value));
+    Assert.True(type.GetMethod("GetMemPtr").ReturnType.IsPointer);
   }
 }
